@@ -1,0 +1,44 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using System.Globalization;
+
+namespace Development_III_Testing.Tests
+{
+    [TestClass]
+    public class DependencyInjectionTests
+    {
+        /// <summary>
+        /// Passing the culture into the constructor makes the result independent of the machine's
+        /// current culture.
+        /// </summary>
+        [TestMethod]
+        public void TestToDouble_CzechCulture()
+        {
+            //setup
+            var object1 = new DependencyInjection(new CultureInfo("cs-cz"));
+            // 2.5 has a fractional part, so the output shows which decimal separator the culture
+            // uses: a comma for Czech.
+            double value = 2.5;
+
+            //actions
+            string result = object1.ToStringRepresentation(value);
+
+            //assert
+            Assert.AreEqual("2,5", result);
+        }
+        [TestMethod]
+        public void TestToDouble_EnglishCulture()
+        {
+            //setup
+            var object1 = new DependencyInjection(new CultureInfo("en-us"));
+            // Same value as the Czech test, so only the separator differs: a period for US
+            // English.
+            double value = 2.5;
+
+            //actions
+            string result = object1.ToStringRepresentation(value);
+
+            //assert
+            Assert.AreEqual("2.5", result);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using NSubstitute;
+using System.Collections.Generic;
+
+namespace Development_III_Testing.Tests
+{
+    [TestClass]
+    public class ProductBundleTests
+    {
+        [TestMethod]
+        public void TestGetTotalPrice_ThreeProducts()
+        {
+            //setup
+            var mockProduct1 = Substitute.For<IProduct>();
+            // ReturnsForAnyArgs makes GetPrice return 5 whatever arguments it receives.
+            mockProduct1.GetPrice().ReturnsForAnyArgs(5);
+            var mockProduct2 = Substitute.For<IProduct>();
+            mockProduct2.GetPrice().ReturnsForAnyArgs(6);
+
+            var products = new List<IProduct>();
+            products.Add(mockProduct1);
+            products.Add(mockProduct2);
+            //actions
+            var productBundle = new ProductBundle(products);
+            // The expected 11 is 5 + 6, so each product in the list must be counted exactly once.
+            double totalPrice = productBundle.GetTotalPrice();
+
+            //assert
+            Assert.AreEqual(11, totalPrice);
+        }
+    }
+}
