@@ -4,9 +4,16 @@ namespace Development_III_Testing
 {
     public class Product : IProduct
     {
+        private double Price { get; set; }
+
+        public Product(double price)
+        {
+            this.Price = price;
+        }
+
         public double GetPrice()
         {
-            throw new NotImplementedException();
+            return this.Price;
         }
     }
 }

@@ -28,5 +28,38 @@ namespace Development_III_Testing.Tests
             //assert
             Assert.AreEqual(11, totalPrice);
         }
+        [TestMethod]
+        public void TestGetTotalPrice_RealProducts()
+        {
+            //setup
+            var products = new List<IProduct> { new Product(5), new Product(6) };
+
+            //actions
+            var productBundle = new ProductBundle(products);
+            double totalPrice = productBundle.GetTotalPrice();
+
+            //assert
+            Assert.AreEqual(11, totalPrice);
+        }
+        /// <summary>
+        /// An empty bundle totals 0, and the list is read again on each call, so a product added
+        /// after the bundle was made is counted.
+        /// </summary>
+        [TestMethod]
+        public void TestGetTotalPrice_EmptyThenAdded()
+        {
+            //setup
+            var products = new List<IProduct>();
+            var productBundle = new ProductBundle(products);
+
+            //actions
+            double emptyPrice = productBundle.GetTotalPrice();
+            products.Add(new Product(5));
+            double addedPrice = productBundle.GetTotalPrice();
+
+            //assert
+            Assert.AreEqual(0, emptyPrice);
+            Assert.AreEqual(5, addedPrice);
+        }
     }
 }
