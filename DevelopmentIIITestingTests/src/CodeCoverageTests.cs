@@ -28,7 +28,7 @@ namespace Development_III_Testing.Tests
         /// </summary>
         [TestMethod]
         [ExpectedException(typeof(NotSupportedException))]
-        public void TestSqrt_NegaitveNumber()
+        public void TestSqrt_NegativeNumber()
         {
             //setup
             double a = -4;

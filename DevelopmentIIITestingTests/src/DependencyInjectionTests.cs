@@ -14,13 +14,13 @@ namespace Development_III_Testing.Tests
         public void TestToDouble_CzechCulture()
         {
             //setup
-            var object1 = new DependencyInjection(new CultureInfo("cs-cz"));
+            var dependencyInjection = new DependencyInjection(new CultureInfo("cs-cz"));
             // 2.5 has a fractional part, so the output shows which decimal separator the culture
             // uses: a comma for Czech.
             double value = 2.5;
 
             //actions
-            string result = object1.ToStringRepresentation(value);
+            string result = dependencyInjection.ToStringRepresentation(value);
 
             //assert
             Assert.AreEqual("2,5", result);
@@ -29,13 +29,13 @@ namespace Development_III_Testing.Tests
         public void TestToDouble_EnglishCulture()
         {
             //setup
-            var object1 = new DependencyInjection(new CultureInfo("en-us"));
+            var dependencyInjection = new DependencyInjection(new CultureInfo("en-us"));
             // Same value as the Czech test, so only the separator differs: a period for US
             // English.
             double value = 2.5;
 
             //actions
-            string result = object1.ToStringRepresentation(value);
+            string result = dependencyInjection.ToStringRepresentation(value);
 
             //assert
             Assert.AreEqual("2.5", result);

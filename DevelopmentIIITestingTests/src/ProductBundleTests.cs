@@ -8,7 +8,7 @@ namespace Development_III_Testing.Tests
     public class ProductBundleTests
     {
         [TestMethod]
-        public void TestGetTotalPrice_ThreeProducts()
+        public void TestGetTotalPrice_TwoProducts()
         {
             //setup
             var mockProduct1 = Substitute.For<IProduct>();
