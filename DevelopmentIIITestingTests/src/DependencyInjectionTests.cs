@@ -11,7 +11,7 @@ namespace Development_III_Testing.Tests
         /// current culture.
         /// </summary>
         [TestMethod]
-        public void TestToDouble_CzechCulture()
+        public void TestToStringRepresentation_CzechCulture()
         {
             //setup
             var dependencyInjection = new DependencyInjection(new CultureInfo("cs-cz"));
@@ -26,7 +26,7 @@ namespace Development_III_Testing.Tests
             Assert.AreEqual("2,5", result);
         }
         [TestMethod]
-        public void TestToDouble_EnglishCulture()
+        public void TestToStringRepresentation_EnglishCulture()
         {
             //setup
             var dependencyInjection = new DependencyInjection(new CultureInfo("en-us"));

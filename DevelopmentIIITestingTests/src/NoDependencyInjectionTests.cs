@@ -9,7 +9,7 @@ namespace Development_III_Testing.Tests
         /// The culture comes from the ApplicationCulture setting in App.config, which names Czech.
         /// </summary>
         [TestMethod]
-        public void TestToDouble_ConfiguredCulture()
+        public void TestToStringRepresentation_ConfiguredCulture()
         {
             //setup
             double value = 2.5;
